@@ -1,0 +1,43 @@
+namespace LANBENEX.Framework.Entities
+{
+    using System;
+
+    [Serializable]
+    public class IHRMSettings
+    {
+        public AdminSetting AdminSetting { get; set; }
+
+        public FunctionInstaller FunctionInstaller { get; set; }
+    }
+
+    [Serializable]
+    public class AdminSetting
+    {
+        /// <summary>
+        /// Only this constructor sets AdminUser because its setter is private. XmlSerializer skips
+        /// properties that have no public setter.
+        /// </summary>
+        public AdminSetting()
+        {
+            AdminUser = "Administrator";
+        }
+
+        public string AdminUser { get; private set; }
+
+        public string AdminPassword { get; set; }
+    }
+
+    [Serializable]
+    public class FunctionInstaller
+    {
+        public System.Collections.Generic.List<FunctionItem> FunctionList { get; set; }
+    }
+
+    [Serializable]
+    public class FunctionItem
+    {
+        public string Content { get; set; }
+
+        public string FunctionCode { get; set; }
+    }
+}
