@@ -34,12 +34,12 @@ static class Program
         {
             FieldName = CommonKey.BaseSalary, DecimalEN = 2, FormatEN = "#,##0.00",
             JnalLangId = "EN", JnalUserCode = "admin", JnalComputerName = "HR-PC01", JnalIPAddress = "192.168.1.20",
-            JnalMACAddressList = "00-1A-2B-3C-4D-5E", JnalEmployeeCode = "E0001", JnalFunctionGroup = "PAYROLL"
+            JnalMACAddressList = "00-1A-2B-3C-4D-5E", JnalEmployeeCode = "E0001", JnalFunctionGroup = "PAYROLL", JnalFunction = "PAY0301"
         };
         var common = new CommonDto();
         common.CopyJnalData(field);
         Console.WriteLine($"1. CopyJnalData: {common.JnalLangId} {common.JnalUserCode} {common.JnalComputerName} {common.JnalIPAddress} "
-            + $"{common.JnalMACAddressList} {common.JnalEmployeeCode} {common.JnalFunctionGroup}");
+            + $"{common.JnalMACAddressList} {common.JnalEmployeeCode} {common.JnalFunctionGroup} {common.JnalFunction}");
 
         // 2. Copies
         var copy = (SyFieldDto)field.Clone();

@@ -81,6 +81,7 @@ namespace LANBENEX.Framework.Entities
             JnalMACAddressList = dto.JnalMACAddressList;
             JnalEmployeeCode = dto.JnalEmployeeCode;
             JnalFunctionGroup = dto.JnalFunctionGroup;
+            JnalFunction = dto.JnalFunction;
             JnalLangId = dto.JnalLangId;
         }
         #endregion

@@ -27,13 +27,13 @@ public class EntitiesTests
         var source = new SyFieldDto
         {
             JnalLangId = "EN", JnalUserCode = "u1", JnalComputerName = "PC1", JnalIPAddress = "10.0.0.5",
-            JnalMACAddressList = "AA-BB", JnalEmployeeCode = "E001", JnalFunctionGroup = "PAY"
+            JnalMACAddressList = "AA-BB", JnalEmployeeCode = "E001", JnalFunctionGroup = "PAY", JnalFunction = "PAY0301"
         };
         var target = new CommonDto();
         target.CopyJnalData(source);
-        Assert.Equal(new[] { "EN", "u1", "PC1", "10.0.0.5", "AA-BB", "E001", "PAY" },
+        Assert.Equal(new[] { "EN", "u1", "PC1", "10.0.0.5", "AA-BB", "E001", "PAY", "PAY0301" },
             new[] { target.JnalLangId, target.JnalUserCode, target.JnalComputerName, target.JnalIPAddress,
-                target.JnalMACAddressList, target.JnalEmployeeCode, target.JnalFunctionGroup });
+                target.JnalMACAddressList, target.JnalEmployeeCode, target.JnalFunctionGroup, target.JnalFunction });
     }
 
     [Fact]
