@@ -65,6 +65,21 @@ static class Program
         var menuBack = FromXml<List<LanbenexMenuItem>>(ToXml(menu));
         Console.WriteLine($"4. XML: {fieldBack.FieldName} {fieldBack.FormatEN}, journal user '{fieldBack.JnalUserCode}'; menu "
             + string.Join(", ", menuBack.Select(m => $"{m.ParentName}/{m.Name}#{m.VisibleIndex}")));
+        var settings = new IHRMSettings
+        {
+            AdminSetting = new AdminSetting { AdminPassword = "secret" },
+            FunctionInstaller = new FunctionInstaller
+            {
+                FunctionList = new List<FunctionItem>
+                {
+                    new FunctionItem { FunctionCode = "PAY0301", Content = "Payslip" },
+                    new FunctionItem { FunctionCode = "TS0101", Content = "Timesheet" }
+                }
+            }
+        };
+        var settingsBack = FromXml<IHRMSettings>(ToXml(settings));
+        Console.WriteLine($"   Settings: {settingsBack.AdminSetting.AdminUser}/{settingsBack.AdminSetting.AdminPassword}, functions "
+            + string.Join(", ", settingsBack.FunctionInstaller.FunctionList.Select(f => f.FunctionCode)));
 
         // 5. Validation results
         var message = new MessageBase<English>();

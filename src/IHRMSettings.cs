@@ -14,14 +14,15 @@ namespace LANBENEX.Framework.Entities
     public class AdminSetting
     {
         /// <summary>
-        /// Only this constructor sets AdminUser because its setter is private. XmlSerializer skips
-        /// properties that have no public setter.
+        /// Only this constructor sets AdminUser because its setter is private. XmlIgnore makes
+        /// XmlSerializer leave it out of the XML, so it always keeps the constructor's value.
         /// </summary>
         public AdminSetting()
         {
             AdminUser = "Administrator";
         }
 
+        [System.Xml.Serialization.XmlIgnore]
         public string AdminUser { get; private set; }
 
         public string AdminPassword { get; set; }

@@ -99,6 +99,28 @@ public class EntitiesTests
     }
 
     [Fact]
+    public void SettingsRoundTripThroughXml()
+    {
+        var settings = new IHRMSettings
+        {
+            AdminSetting = new AdminSetting { AdminPassword = "secret" },
+            FunctionInstaller = new FunctionInstaller
+            {
+                FunctionList = new List<FunctionItem>
+                {
+                    new FunctionItem { FunctionCode = "PAY0301", Content = "Payslip" },
+                    new FunctionItem { FunctionCode = "TS0101", Content = "Timesheet" }
+                }
+            }
+        };
+        var back = RoundTrip(settings);
+        Assert.Equal("secret", back.AdminSetting.AdminPassword);
+        Assert.Equal("Administrator", back.AdminSetting.AdminUser);
+        Assert.Equal(new[] { "PAY0301:Payslip", "TS0101:Timesheet" },
+            back.FunctionInstaller.FunctionList.Select(f => f.FunctionCode + ":" + f.Content));
+    }
+
+    [Fact]
     public void ValidationResultHoldsWhatItWasGiven()
     {
         var message = new MessageBase<English>();
