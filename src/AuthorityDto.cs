@@ -64,12 +64,7 @@ namespace LANBENEX.Framework.Entities
             // Only the four codes decide equality; GroupName, FuncName and OperName are ignored,
             // so records differing only in display names deduplicate. String == compares ordinally
             // and treats two nulls as equal.
-            var code = UserCode == dto.UserCode && GroupCode == dto.GroupCode && FunctionID == dto.FunctionID && OperID == dto.OperID;
-            if (code)
-            {
-                return true;
-            }
-            return false;
+            return UserCode == dto.UserCode && GroupCode == dto.GroupCode && FunctionID == dto.FunctionID && OperID == dto.OperID;
         }
 
         /// <summary>
