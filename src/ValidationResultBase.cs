@@ -1,4 +1,5 @@
 using System;
+using LANBENEX.Framework.Interfaces;
 
 namespace LANBENEX.Framework.Entities
 {
@@ -6,11 +7,11 @@ namespace LANBENEX.Framework.Entities
     /// Holds the outcome of checking one field. The properties have no setters, so the values can
     /// only be given through the constructor.
     /// </summary>
-    public class ValidationResultBase<T> where T : LANBENEX.Framework.Interfaces.II18n, new()
+    public class ValidationResultBase<T> where T : II18n, new()
     {
         #region Field
         private String _fieldName;
-        private LANBENEX.Framework.Entities.LanbenexCommonData.IsValid _isValid;
+        private LanbenexCommonData.IsValid _isValid;
         private MessageBase<T> _message;
         #endregion
 
